@@ -367,7 +367,7 @@ namespace Lorlara.FenlaRa.SnmpProcessor
         {
             // The supported list is a semicolon-separated string with empty entries dropped;
             // matching ignores case and looks for substrings, so "acme" matches "Acme Power Inc".
-            var supportedManufacturerList = configuration.SnmpConnection.SupportedUpsManufacturerString?.ToLower().Split(@";", StringSplitOptions.RemoveEmptyEntries).ToList();
+            var supportedManufacturerList = configuration.SnmpConnection.SupportedUpsManufacturerString?.ToLower().Split(new[] { @";" }, StringSplitOptions.RemoveEmptyEntries).ToList();
             var lowerManufacturer = manufacturer?.ToLower();
             // A missing manufacturer or list means the unit is not treated as supported.
             if (lowerManufacturer == null || supportedManufacturerList == null) return false;
