@@ -16,7 +16,7 @@ namespace Lorlara.FenlaRa.CommonLib.IpAddressUtilities
             var last = ToNumber(end);
             for (var address = first; address <= last; address++)
             {
-                yield return new IPAddress(BitConverter.GetBytes((uint)address).Reverse().ToArray()).ToString();
+                yield return new IPAddress(Enumerable.Reverse(BitConverter.GetBytes((uint)address)).ToArray()).ToString();
             }
         }
 
