@@ -55,13 +55,13 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels
 				else
 				{
 					// Any one of internal failure, non-normal output source, low capacity or
-					// overload turns an on unit into OnWithFault; a missing flag counts as false.
+					// overload turns an on unit into Bad; a missing flag counts as false.
 					bool upsOn = !source.Status.IsInternalFailure.GetValueOrDefault()
 						&& source.Status.OutputSource == UpsStatus.OutputSourceTypes.Normal
 						&& !source.Status.BelowRemainingCapacityLimit.GetValueOrDefault()
 						&& !source.Status.IsOverload.GetValueOrDefault();
 
-					data.CurrentUpsStatus = upsOn ? UpsData.UpsStatuses.On : UpsData.UpsStatuses.OnWithFault;
+					data.CurrentUpsStatus = upsOn ? UpsData.UpsStatuses.Good : UpsData.UpsStatuses.Bad;
 				}
 			}
 
