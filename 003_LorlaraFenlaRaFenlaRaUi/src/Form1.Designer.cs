@@ -187,7 +187,7 @@ namespace Lorlara.FenlaRa.FenlaRaUi {
             this.navigationButtonNotificationSettings.Name = "navigationButtonNotificationSettings";
             this.navigationButtonNotificationSettings.Selected = null;
             this.navigationButtonNotificationSettings.Size = new Size(85, 80);
-            this.navigationButtonNotificationSettings.TabIcon = TabIcons.Notification;
+            this.navigationButtonNotificationSettings.TabIcon = TabIcons.NotificationSettings;
             this.navigationButtonNotificationSettings.TabIndex = 2;
             this.navigationButtonNotificationSettings.TabStop = false;
             this.navigationButtonNotificationSettings.TextName = "(Notification)";

@@ -4,6 +4,7 @@ namespace Lorlara.FenlaRa.FenlaRaUi {
     using Lorlara.FenlaRa.UserInterfaceControls.Buttons;
     using Lorlara.FenlaRa.UserInterfaceControls;
     using Lorlara.FenlaRa.UserInterfaceControls.Menu;
+    using Lorlara.FenlaRa.UserInterfaceViewModels;
     using Lorlara.FenlaRa.UserInterfaceViewModels.Messages;
     using Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel;
     using Lorlara.FenlaRa.FenlaRaUi.Pages;
@@ -161,11 +162,11 @@ namespace Lorlara.FenlaRa.FenlaRaUi {
                     lblMode.Text = LocalizerHelper.GetLocalizedString("Form1.lblMode.UsbMode");
                     pbMode.Image = MainImages.usb;
                     break;
-                case MainViewModel.Mode.Client:
+                case MainViewModel.Mode.MasterFenlaRa:
                     lblMode.Text = LocalizerHelper.GetLocalizedString("Form1.lblMode.ClientMode");
                     pbMode.Image = MainImages.client;
                     break;
-                case MainViewModel.Mode.SNMP:
+                case MainViewModel.Mode.Snmp:
                     lblMode.Text = LocalizerHelper.GetLocalizedString("Form1.lblMode.SNMPMode");
                     pbMode.Image = MainImages.snmp;
                     break;
@@ -360,7 +361,7 @@ namespace Lorlara.FenlaRa.FenlaRaUi {
                             home1.Visible = true;
                         }
                         break;
-                    case TabIcons.Notification:
+                    case TabIcons.NotificationSettings:
                         this.notificationSettings1.Visible = true;
                         break;
                     case TabIcons.SettingsUpsSettings:

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using Lorlara.FenlaRa.Utilities;
 using Lorlara.FenlaRa.Configuration.Localization;
 using Lorlara.FenlaRa.UserInterfaceControls.Labels;
 using Lorlara.FenlaRa.UserInterfaceControls;

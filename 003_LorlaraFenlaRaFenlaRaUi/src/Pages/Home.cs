@@ -1,5 +1,6 @@
 using Lorlara.FenlaRa.Configuration.Localization;
 using Lorlara.FenlaRa.UserInterfaceControls;
+using Lorlara.FenlaRa.UserInterfaceViewModels;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using GalaSoft.MvvmLight;
 using Lorlara.FenlaRa.Configuration.Localization;
 using Lorlara.FenlaRa.UserInterfaceControls;
+using Lorlara.FenlaRa.UserInterfaceViewModels;
 
 namespace Lorlara.FenlaRa.FenlaRaUi.Pages
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 using Lorlara.FenlaRa.Configuration.Localization;
 using Lorlara.FenlaRa.UserInterfaceControls;
+using Lorlara.FenlaRa.UserInterfaceViewModels;
 using Lorlara.FenlaRa.UserInterfaceControls.Checkboxes;
 using Lorlara.FenlaRa.UserInterfaceControls.ComboBoxes;
 using Lorlara.FenlaRa.UserInterfaceControls.Labels;

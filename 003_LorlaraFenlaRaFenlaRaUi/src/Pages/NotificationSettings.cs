@@ -8,8 +8,8 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
     using Lorlara.FenlaRa.CommonLib.UI;
     using Lorlara.FenlaRa.Configuration.Localization;
     using Lorlara.FenlaRa.FenlaRaUi.Forms;
-    using Lorlara.FenlaRa.FenlaRaUi.ViewModels.SettingsPages;
     using Lorlara.FenlaRa.UserInterfaceControls;
+    using Lorlara.FenlaRa.UserInterfaceViewModels;
     using Lorlara.FenlaRa.UserInterfaceControls.Labels;
 
     /// <summary>

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Lorlara.FenlaRa.Configuration.Localization;
 using Lorlara.FenlaRa.UserInterfaceControls;
+using Lorlara.FenlaRa.UserInterfaceViewModels;
 using Lorlara.FenlaRa.UserInterfaceControls.Labels;
 using Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel;
 
