@@ -28,9 +28,9 @@ namespace Lorlara.FenlaRa.HidProcessor.Processor
         private readonly List<IUpsHidProcessor> _plugins;
 
         /// <summary>
-        /// Composes the plug-ins found in the program's folder.
+        /// Composes the plug-ins found in the program's folder, where this assembly lies.
         /// </summary>
-        public UpsHidProcessor() : this(AppDomain.CurrentDomain.BaseDirectory)
+        public UpsHidProcessor() : this(Path.GetDirectoryName(typeof(UpsHidProcessor).Assembly.Location))
         {
         }
 

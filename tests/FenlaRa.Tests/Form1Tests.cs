@@ -1,0 +1,61 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Lorlara.FenlaRa.FenlaRaUi;
+using Lorlara.FenlaRa.UserInterfaceControls.Buttons;
+using Xunit;
+
+namespace FenlaRa.Tests
+{
+    /// <summary>The main window with its pages, under Xvfb.</summary>
+    [Collection("Data")]
+    public class Form1Tests
+    {
+        [Fact]
+        public void EveryTabShowsItsPageAndClosingHidesToTheTray()
+        {
+            TestData.Reset();
+            var form = new Form1();
+            form.Show();
+            Application.DoEvents();
+            bool Shown(string page) => form.Controls.Find(page, true).Single().Visible;
+            var buttons = AllControls(form).OfType<NavigationButton>().ToList();
+
+            Assert.True(Shown("home1"));
+            foreach (var (tab, page) in new[] { (TabIcons.ScheduledShutdown, "scheduledShutdown1"), (TabIcons.NotificationSettings, "notificationSettings1"), (TabIcons.About, "about1"), (TabIcons.Home, "home1") })
+            {
+                var button = buttons.Single(b => b.TabIcon == tab);
+                button.Selected(button, new NotificationButtonSelectedEvent { SelectedTabIcon = tab });
+                Application.DoEvents();
+                Assert.True(Shown(page), page);
+                Assert.True(button.IsSelected);
+            }
+
+            var settings = buttons.Single(b => b.TabIcon == TabIcons.Settings);
+            settings.DropDownContextMenu.Items[0].PerformClick();
+            Application.DoEvents();
+            Assert.True(Shown("settingsShutdownConditions1"));
+            settings.DropDownContextMenu.Items[1].PerformClick();
+            Application.DoEvents();
+            Assert.True(Shown("settingsUpsSettings1"));
+            Assert.False(Shown("home1"));
+            Assert.True(settings.IsSelected);
+
+            form.Close();
+            Assert.False(form.IsDisposed);
+            Assert.False(form.ShowInTaskbar);
+
+            // As a click on the tray menu's Exit item.
+            var trayMenu = (ContextMenuStrip)Field(form, "notifyIconMenu");
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(trayMenu, new object[] { new ToolStripItemClickedEventArgs((ToolStripItem)Field(form, "menuExit")) });
+            Application.DoEvents();
+            Assert.True(form.IsDisposed);
+        }
+
+        private static object Field(Form1 form, string name) => typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
+    }
+}
