@@ -192,18 +192,18 @@ namespace FenlaRa.Tests
             using (var vm = new MainViewModel())
             {
                 vm.SenderEmailAddress = "not an address";
-                Assert.NotNull(vm.SenderEmailAddressErrorMessage);
+                Assert.NotEmpty(vm.SenderEmailAddressErrorMessage);
 
                 vm.NewEmailAddress = "ops@";
                 vm.AddEmailAddress();
-                Assert.NotNull(vm.NewEmailAddressError);
+                Assert.NotEmpty(vm.NewEmailAddressError);
 
                 vm.NewEmailAddress = "ops@example.com";
                 vm.AddEmailAddress();
                 vm.NewEmailAddress = "OPS@example.com";
                 vm.AddEmailAddress();
 
-                Assert.NotNull(vm.NewEmailAddressError);
+                Assert.NotEmpty(vm.NewEmailAddressError);
                 Assert.Equal(new[] { "ops@example.com" }, vm.EmailAddresses);
 
                 vm.DeleteNotificatonEmailAddress("ops@example.com");

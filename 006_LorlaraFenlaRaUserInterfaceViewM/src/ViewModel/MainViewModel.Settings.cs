@@ -24,8 +24,8 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
         private string _snmpDiscoveryCommunityString = "public";
         private List<UpsSnmpDiscoveredViewItem> _discoveredUps = new List<UpsSnmpDiscoveredViewItem>();
         private bool _canAddSnmpUps;
-        private string _newEmailAddress;
-        private string _newEmailAddressError;
+        private string _newEmailAddress = string.Empty;
+        private string _newEmailAddressError = string.Empty;
         private string _testEmailStatus;
 
         #region Shutdown conditions
@@ -470,13 +470,13 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
 
         public string SmtpServerAddress
         {
-            get => Settings.SmtpServerAddress;
+            get => Settings.SmtpServerAddress ?? string.Empty;
             set => SetSetting(Settings.SmtpServerAddress, value, v => Settings.SmtpServerAddress = v);
         }
 
         public string SenderEmailAddress
         {
-            get => Settings.SenderEmailAddress;
+            get => Settings.SenderEmailAddress ?? string.Empty;
             set
             {
                 if (SetSetting(Settings.SenderEmailAddress, value, v => Settings.SenderEmailAddress = v))
@@ -485,7 +485,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
         }
 
         public string SenderEmailAddressErrorMessage =>
-            string.IsNullOrWhiteSpace(SenderEmailAddress) || IsEmailAddress(SenderEmailAddress) ? null : LocalizerHelper.GetLocalizedString("ViewModelResources.InvalidEmailAddress");
+            string.IsNullOrWhiteSpace(SenderEmailAddress) || IsEmailAddress(SenderEmailAddress) ? string.Empty : LocalizerHelper.GetLocalizedString("ViewModelResources.InvalidEmailAddress");
 
         public string SenderName
         {
@@ -532,14 +532,14 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
 
         public string SmtpAccountName
         {
-            get => Settings.SmtpAccountName;
+            get => Settings.SmtpAccountName ?? string.Empty;
             set => SetSetting(Settings.SmtpAccountName, value, v => Settings.SmtpAccountName = v);
         }
 
         /// <summary>Stored encrypted.</summary>
         public string SmtpAccountPassword
         {
-            get => string.IsNullOrEmpty(Settings.SmtpAccountPassword) ? null : UpsRsa.Decrypt(Settings.SmtpAccountPassword);
+            get => string.IsNullOrEmpty(Settings.SmtpAccountPassword) ? string.Empty : UpsRsa.Decrypt(Settings.SmtpAccountPassword);
             set
             {
                 if (value == SmtpAccountPassword)
@@ -582,7 +582,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
             set
             {
                 if (Set(ref _newEmailAddress, value))
-                    NewEmailAddressError = null;
+                    NewEmailAddressError = string.Empty;
             }
         }
 
