@@ -23,7 +23,7 @@ namespace FenlaRa.Tests
             ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback)Delegate.CreateDelegate(typeof(RemoteCertificateValidationCallback), rule);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             var port = 20000 + Process.GetCurrentProcess().Id % 20000;
-            var master = Process.Start(new ProcessStartInfo("python3", $"\"{Path.Combine(RepositoryFolder(), "stubs", "master", "master.py")}\" --port {port}")
+            var master = Process.Start(new ProcessStartInfo("python3", $"\"{Path.Combine(TestData.RepositoryFolder, "stubs", "master", "master.py")}\" --port {port}")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
@@ -54,14 +54,6 @@ namespace FenlaRa.Tests
                 if (!master.HasExited)
                     master.Kill();
             }
-        }
-
-        private static string RepositoryFolder()
-        {
-            var folder = Path.GetDirectoryName(typeof(MasterClientTests).Assembly.Location);
-            while (!Directory.Exists(Path.Combine(folder, "stubs")))
-                folder = Path.GetDirectoryName(folder);
-            return folder;
         }
     }
 }

@@ -20,6 +20,18 @@ namespace FenlaRa.Tests
 
         public static string Folder { get; }
 
+        /// <summary>The checkout, for the stand-ins under stubs/.</summary>
+        public static string RepositoryFolder
+        {
+            get
+            {
+                var folder = Path.GetDirectoryName(typeof(TestData).Assembly.Location);
+                while (!Directory.Exists(Path.Combine(folder, "stubs")))
+                    folder = Path.GetDirectoryName(folder);
+                return folder;
+            }
+        }
+
         /// <summary>Starts from no settings file.</summary>
         public static void Reset()
         {
