@@ -2,6 +2,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Lorlara.FenlaRa.FenlaRaUi;
+using Lorlara.FenlaRa.FenlaRaUi.Pages;
+using Lorlara.FenlaRa.UserInterfaceControls.Textboxes;
+using Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel;
 using Lorlara.FenlaRa.UserInterfaceControls.Buttons;
 using Xunit;
 
@@ -12,45 +15,67 @@ namespace FenlaRa.Tests
     public class Form1Tests
     {
         [Fact]
-        public void EveryTabShowsItsPageAndClosingHidesToTheTray()
+        public void EveryTabShowsItsPageTheDiscoveryDialogFindsTheStandInsAndClosingHidesToTheTray()
         {
-            TestData.Reset();
-            var form = new Form1();
-            form.Show();
-            Application.DoEvents();
-            bool Shown(string page) => form.Controls.Find(page, true).Single().Visible;
-            var buttons = AllControls(form).OfType<NavigationButton>().ToList();
-
-            Assert.True(Shown("home1"));
-            foreach (var (tab, page) in new[] { (TabIcons.ScheduledShutdown, "scheduledShutdown1"), (TabIcons.NotificationSettings, "notificationSettings1"), (TabIcons.About, "about1"), (TabIcons.Home, "home1") })
+            UiThread.Run(() =>
             {
-                var button = buttons.Single(b => b.TabIcon == tab);
-                button.Selected(button, new NotificationButtonSelectedEvent { SelectedTabIcon = tab });
+                TestData.Reset();
+                var form = new Form1();
+                new ViewModelLocator().Main.MainControl = form;
+                form.Show();
                 Application.DoEvents();
-                Assert.True(Shown(page), page);
-                Assert.True(button.IsSelected);
-            }
+                bool Shown(string page) => form.Controls.Find(page, true).Single().Visible;
+                var buttons = AllControls(form).OfType<NavigationButton>().ToList();
 
-            var settings = buttons.Single(b => b.TabIcon == TabIcons.Settings);
-            settings.DropDownContextMenu.Items[0].PerformClick();
-            Application.DoEvents();
-            Assert.True(Shown("settingsShutdownConditions1"));
-            settings.DropDownContextMenu.Items[1].PerformClick();
-            Application.DoEvents();
-            Assert.True(Shown("settingsUpsSettings1"));
-            Assert.False(Shown("home1"));
-            Assert.True(settings.IsSelected);
+                Assert.True(Shown("home1"));
+                foreach (var (tab, page) in new[] { (TabIcons.ScheduledShutdown, "scheduledShutdown1"), (TabIcons.NotificationSettings, "notificationSettings1"), (TabIcons.About, "about1"), (TabIcons.Home, "home1") })
+                {
+                    var button = buttons.Single(b => b.TabIcon == tab);
+                    button.Selected(button, new NotificationButtonSelectedEvent { SelectedTabIcon = tab });
+                    Application.DoEvents();
+                    Assert.True(Shown(page), page);
+                    Assert.True(button.IsSelected);
+                }
 
-            form.Close();
-            Assert.False(form.IsDisposed);
-            Assert.False(form.ShowInTaskbar);
+                var settings = buttons.Single(b => b.TabIcon == TabIcons.Settings);
+                settings.DropDownContextMenu.Items[0].PerformClick();
+                Application.DoEvents();
+                Assert.True(Shown("settingsShutdownConditions1"));
+                settings.DropDownContextMenu.Items[1].PerformClick();
+                Application.DoEvents();
+                Assert.True(Shown("settingsUpsSettings1"));
+                Assert.False(Shown("home1"));
+                Assert.True(settings.IsSelected);
 
-            // As a click on the tray menu's Exit item.
-            var trayMenu = (ContextMenuStrip)Field(form, "notifyIconMenu");
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(trayMenu, new object[] { new ToolStripItemClickedEventArgs((ToolStripItem)Field(form, "menuExit")) });
-            Application.DoEvents();
-            Assert.True(form.IsDisposed);
+                using (var dialog = new SnmpDiscoveryForm())
+                {
+                    dialog.Show();
+                    ((UpsTextbox)dialog.Controls.Find("txtFromIpAddress", true).Single()).TextValue = "127.0.0.1";
+                    ((UpsTextbox)dialog.Controls.Find("txtToIpAddress", true).Single()).TextValue = "127.0.0.4";
+                    var grid = (DataGridView)dialog.Controls.Find("dataGridViewFoundUpses", true).Single();
+
+                    ((Button)dialog.Controls.Find("btnStartScan", true).Single()).PerformClick();
+                    MainViewModelTests.WaitFor(() =>
+                    {
+                        Application.DoEvents();
+                        return grid.Rows.Count == 2;
+                    });
+
+                    Assert.Equal("127.0.0.1", ((UpsSnmpDiscoveredViewItem)grid.Rows[0].DataBoundItem).IpAddress);
+                    Assert.Equal("2000B22222", ((UpsSnmpDiscoveredViewItem)grid.Rows[1].DataBoundItem).SerialNumber);
+                }
+
+                form.Close();
+                Assert.False(form.IsDisposed);
+                Assert.False(form.ShowInTaskbar);
+
+                // As a click on the tray menu's Exit item.
+                var trayMenu = (ContextMenuStrip)Field(form, "notifyIconMenu");
+                typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(trayMenu, new object[] { new ToolStripItemClickedEventArgs((ToolStripItem)Field(form, "menuExit")) });
+                Application.DoEvents();
+                Assert.True(form.IsDisposed);
+            });
         }
 
         private static object Field(Form1 form, string name) => typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

@@ -54,6 +54,12 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
         private List<EventLogViewItem> _eventLogItems = new List<EventLogViewItem>();
         private List<DataLogViewItem> _dataLogItems = new List<DataLogViewItem>();
 
+        static MainViewModel()
+        {
+            PropertyChangedEventsProvider.Register(typeof(MainViewModel));
+            PropertyChangedEventsProvider.Register(typeof(UpsData));
+        }
+
         public MainViewModel()
         {
             EnsureSnmpUpses();
