@@ -61,8 +61,8 @@ namespace FenlaRa.Tests
                         return grid.Rows.Count == 2;
                     });
 
-                    Assert.Equal("127.0.0.1", ((UpsSnmpDiscoveredViewItem)grid.Rows[0].DataBoundItem).IpAddress);
-                    Assert.Equal("2000B22222", ((UpsSnmpDiscoveredViewItem)grid.Rows[1].DataBoundItem).SerialNumber);
+                    Assert.Equal("127.0.0.1", grid.Rows[0].Cells["columnIpAddress"].Value);
+                    Assert.Equal("2000B22222", grid.Rows[1].Cells["columnSerialNumber"].Value);
                 }
 
                 form.Close();

@@ -145,6 +145,8 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
 					// The data grid has no fill-column adjustment here; its width follows from the
 					// Fill mode set in the designer.
 					dataBindingSource.DataSource = vm.DataLogItems;
+					dataGridViewDataLog.DataSource = null;
+					dataGridViewDataLog.DataSource = dataBindingSource;
 				}
 			});
 		}
@@ -152,6 +154,10 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
 		private void RefreshDataGridViewShutdownLog()
 		{
 			shutdownBindingSource.DataSource = vm.EventLogItems;
+			// Binding the grid again maps its columns to the new items' properties, which the
+			// Windows Forms of Mono does only when a grid's DataSource is set.
+			dataGridViewShutdownLog.DataSource = null;
+			dataGridViewShutdownLog.DataSource = shutdownBindingSource;
 
 			DataGridViewShutdownLog_Resize();
 		}

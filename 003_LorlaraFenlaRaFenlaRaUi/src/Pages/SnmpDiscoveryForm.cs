@@ -99,6 +99,9 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
                 // A new result list replaces the whole data source, so the column widths are
                 // recalculated for the new rows.
                 _foundUpsBindingSource.DataSource = vm.DiscoveredUps;
+                // Binding the grid again maps its columns to the items' properties on Mono too.
+                dataGridViewFoundUpses.DataSource = null;
+                dataGridViewFoundUpses.DataSource = _foundUpsBindingSource;
                 DataGridViewFoundUpses_Resize();
             }
         }
