@@ -66,7 +66,6 @@ namespace UsbShutdownInstallerUi
                 // defaults; the thread's own culture settings are left as they were.
                 CultureInfo.DefaultThreadCurrentCulture = defaultCulture;
                 CultureInfo.DefaultThreadCurrentUICulture = defaultCulture;
-                CultureInfo.CurrentCulture = defaultCulture;
             }
         }
 

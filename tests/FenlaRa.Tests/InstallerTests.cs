@@ -52,6 +52,16 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void AnUnknownCultureLeavesSetupInItsOwnCulture()
+        {
+            var (exitCode, log) = RunSetup("-culture=xx-notaculture -net1=127.0.0.1 /quiet");
+
+            Assert.Equal(0, exitCode);
+            Assert.Contains("Plan Install", log);
+            Assert.Contains("Quit 0", log);
+        }
+
+        [Fact]
         public void UninstallGoesOnDespiteABadOption()
         {
             var (exitCode, log) = RunSetup("/uninstall -p1=0 /quiet");
