@@ -6,6 +6,7 @@ using Lorlara.FenlaRa.FenlaRaUi.Pages;
 using Lorlara.FenlaRa.UserInterfaceControls.Textboxes;
 using Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel;
 using Lorlara.FenlaRa.UserInterfaceControls.Buttons;
+using UsbUps;
 using Xunit;
 
 namespace FenlaRa.Tests
@@ -20,6 +21,7 @@ namespace FenlaRa.Tests
             UiThread.Run(() =>
             {
                 TestData.Reset();
+                StandInDeviceList.Install();
                 var form = new Form1();
                 new ViewModelLocator().Main.MainControl = form;
                 form.Show();
@@ -27,7 +29,10 @@ namespace FenlaRa.Tests
                 bool Shown(string page) => form.Controls.Find(page, true).Single().Visible;
                 var buttons = AllControls(form).OfType<NavigationButton>().ToList();
 
+                // At start-up only Home is shown, as after a click on HOME.
                 Assert.True(Shown("home1"));
+                Assert.Equal(new[] { "home1" }, AllControls(form).OfType<BasePage>().Where(page => page.Visible).Select(page => page.Name));
+                Assert.Equal(new System.Version(1, 3, 5, 0), typeof(Form1).Assembly.GetName().Version);
                 foreach (var (tab, page) in new[] { (TabIcons.ScheduledShutdown, "scheduledShutdown1"), (TabIcons.NotificationSettings, "notificationSettings1"), (TabIcons.About, "about1"), (TabIcons.Home, "home1") })
                 {
                     var button = buttons.Single(b => b.TabIcon == tab);

@@ -187,6 +187,19 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void OnlyAMissingScriptGivesAnErrorText()
+        {
+            using (var vm = new MainViewModel())
+            {
+                vm.EnableScriptedShutdown = true;
+                Assert.Equal(string.Empty, vm.ScriptedShutdownFilePathErrorMessage);
+
+                vm.ScriptedShutdownFilePath = Path.Combine(TestData.Folder, "missing.sh");
+                Assert.NotEmpty(vm.ScriptedShutdownFilePathErrorMessage);
+            }
+        }
+
+        [Fact]
         public void InvalidOrRepeatedAddressesAreRefused()
         {
             using (var vm = new MainViewModel())

@@ -316,6 +316,9 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
 			dataGridViewShutdownLog.ReadOnly = true;
 			dataGridViewShutdownLog.RowHeadersVisible = false;
 			dataGridViewShutdownLog.RowTemplate.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+			// Mono draws no cell text in a row lower than the cell font and padding, and does
+			// not grow rows for AutoSizeRowsMode.
+			dataGridViewShutdownLog.RowTemplate.Height = 30;
 			dataGridViewShutdownLog.SelectionMode = DataGridViewSelectionMode.CellSelect;
 			dataGridViewShutdownLog.ShowCellErrors = false;
 			dataGridViewShutdownLog.ShowCellToolTips = false;
@@ -453,6 +456,9 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
 			dataGridViewDataLog.ReadOnly = true;
 			dataGridViewDataLog.RowHeadersVisible = false;
 			dataGridViewDataLog.RowTemplate.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+			// Mono draws no cell text in a row lower than the cell font and padding, and does
+			// not grow rows for AutoSizeRowsMode.
+			dataGridViewDataLog.RowTemplate.Height = 30;
 			dataGridViewDataLog.SelectionMode = DataGridViewSelectionMode.CellSelect;
 			dataGridViewDataLog.ShowCellErrors = false;
 			dataGridViewDataLog.ShowCellToolTips = false;

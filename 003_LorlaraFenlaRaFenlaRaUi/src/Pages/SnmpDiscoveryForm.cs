@@ -486,6 +486,9 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
             this.dataGridViewFoundUpses.Name = "dataGridViewFoundUpses";
             this.dataGridViewFoundUpses.RowHeadersVisible = false;
             this.dataGridViewFoundUpses.RowTemplate.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            // Mono draws no cell text in a row lower than the cell font and padding, and does
+            // not grow rows for AutoSizeRowsMode.
+            this.dataGridViewFoundUpses.RowTemplate.Height = 30;
             this.dataGridViewFoundUpses.SelectionMode = DataGridViewSelectionMode.CellSelect;
             this.dataGridViewFoundUpses.ShowCellErrors = false;
             this.dataGridViewFoundUpses.ShowCellToolTips = false;

@@ -7,7 +7,7 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Buttons
 {
     /// <summary>
     /// A tab of the main window's navigation bar. A click shows its drop-down menu when it has
-    /// one, and otherwise reports its tab through Selected.
+    /// one, and otherwise reports its tab through Selected, as selecting it does.
     /// </summary>
     public class NavigationButton : UserControl
     {
@@ -45,8 +45,13 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Buttons
             get => _isSelected;
             set
             {
+                // Selecting a button reports its tab as a click does; the owner's handler sets
+                // IsSelected again on every button, which is then no change and reports nothing.
+                bool selecting = value && !_isSelected;
                 _isSelected = value;
                 UpdateColors();
+                if (selecting)
+                    Selected?.Invoke(this, new NotificationButtonSelectedEvent { SelectedTabIcon = TabIcon });
             }
         }
 

@@ -92,7 +92,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
         public string ScriptedShutdownFilePathErrorMessage =>
             EnableScriptedShutdown && !string.IsNullOrWhiteSpace(ScriptedShutdownFilePath) && !File.Exists(ScriptedShutdownFilePath)
                 ? LocalizerHelper.GetLocalizedString("ViewModelResources.FileNotFound")
-                : null;
+                : string.Empty;
 
         private bool ShutdownConditionIs(string condition) => Settings.ShutdownCondition == condition;
 
