@@ -12,6 +12,7 @@ using Lorlara.FenlaRa.UpsLogging;
 using Lorlara.FenlaRa.UserInterfaceViewModels.Messages;
 using Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel;
 using Serilog;
+using UsbUps;
 using Xunit;
 
 namespace FenlaRa.Tests
@@ -82,6 +83,22 @@ namespace FenlaRa.Tests
                 Assert.Equal("On battery power", vm.MultipleUpsData2.PowerSourceLong);
                 Assert.Equal("Output voltage 230 / 231 V", vm.MultipleUpsData2.OutputVoltageLong);
                 Assert.Equal("Alarm", vm.MultipleUpsData2.UpsStatus);
+            }
+        }
+
+        [Fact]
+        public void TwoUsbUpsesAreShownSideBySideEachWithItsOwnDataLog()
+        {
+            StandInDeviceList.Install(StandInUps.Pst5(), StandInUps.Gxt4());
+            using (var vm = new MainViewModel())
+            {
+                WaitFor(() => vm.MultipleUpses && vm.MultipleUpsData2.ModelName == "Liebert GXT4");
+
+                Assert.Equal(MainViewModel.Mode.Usb, vm.CurrentMode);
+                Assert.Equal("Liebert PST5", vm.MultipleUpsData1.ModelName);
+                Assert.Equal("Output voltage 120 / 119 V", vm.MultipleUpsData2.OutputVoltageLong);
+                vm.SetLogIndex(1);
+                Assert.Contains(vm.DataLogItems, item => item.ReadingType == "Output Voltage" && item.Reading == "119");
             }
         }
 

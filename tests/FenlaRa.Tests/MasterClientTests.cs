@@ -1,9 +1,17 @@
 using System;
 using System.Diagnostics;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Reflection;
+using System.Threading;
+using GalaSoft.MvvmLight.Messaging;
+using Lorlara.FenlaRa.UpsLogging;
+using Lorlara.FenlaRa.UpsLogging.Reading;
+using Lorlara.FenlaRa.UserInterfaceViewModels.Messages;
+using Serilog;
 using Lorlara.FenlaRa.FenlaRaUi;
 using Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel;
 using Xunit;
@@ -15,7 +23,7 @@ namespace FenlaRa.Tests
     public class MasterClientTests
     {
         [Fact]
-        public void ClientModeShowsTheMastersUpsWhileItAnswers()
+        public void ClientModeShowsTheMastersUpsWhileItAnswersAndNotesASilentMasterOnce()
         {
             TestData.Reset();
             // The certificate rule of Program.cs: a self-signed certificate is accepted from loopback.
@@ -23,14 +31,24 @@ namespace FenlaRa.Tests
             ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback)Delegate.CreateDelegate(typeof(RemoteCertificateValidationCallback), rule);
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             var port = 20000 + Process.GetCurrentProcess().Id % 20000;
-            var master = Process.Start(new ProcessStartInfo("python3", $"\"{Path.Combine(TestData.RepositoryFolder, "stubs", "master", "master.py")}\" --port {port}")
+            Process StartMaster()
             {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            });
+                var started = Process.Start(new ProcessStartInfo("python3", $"\"{Path.Combine(TestData.RepositoryFolder, "stubs", "master", "master.py")}\" --port {port}")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true
+                });
+                Assert.StartsWith("Master FenlaRa stand-in", started.StandardOutput.ReadLine());
+                return started;
+            }
+
+            LoggerFactory.CreateUpsLogger(true, false);
+            var notifications = new List<string>();
+            var recipient = new object();
+            Messenger.Default.Register<UpsNotificationMessage>(recipient, message => { lock (notifications) notifications.Add(message.MessageNotification.Message); });
+            var master = StartMaster();
             try
             {
-                Assert.StartsWith("Master FenlaRa stand-in", master.StandardOutput.ReadLine());
                 using (var vm = new MainViewModel())
                 {
                     vm.SetCurrentMode(MainViewModel.Mode.MasterFenlaRa);
@@ -41,16 +59,28 @@ namespace FenlaRa.Tests
                     Assert.Equal("MASTER00001", vm.SingleUpsData.SerialNumber);
                     Assert.Equal("97%", vm.SingleUpsData.BatteryCharge);
 
+                    var stopped = DateTime.Now.AddSeconds(-1);
                     master.Kill();
                     master.WaitForExit();
 
-                    Assert.False(vm.PingMasterFenlaRa());
                     MainViewModelTests.WaitFor(() => vm.SingleUpsData.UnableToCommunicate);
                     Assert.Contains("master", vm.UnableToCommunicateMessage);
+                    // Another poll, still silent.
+                    Thread.Sleep(MainViewModel.PollIntervalMilliseconds + 500);
+                    master = StartMaster();
+                    MainViewModelTests.WaitFor(() => { lock (notifications) return notifications.Count == 2; });
+
+                    Assert.Equal(new[] { "Master FenlaRa computer is not communicating.", "Master FenlaRa computer is communicating again." }, notifications);
+                    Log.CloseAndFlush();
+                    var events = EventLogReader.ReadEventLog().Where(item => item.TimeStamp >= stopped).ToList();
+                    Assert.Single(events, item => item.Message.Contains("not communicating"));
+                    Assert.DoesNotContain(events, item => item.Severity == "Critical");
                 }
             }
             finally
             {
+                Messenger.Default.Unregister(recipient);
+                Log.CloseAndFlush();
                 if (!master.HasExited)
                     master.Kill();
             }

@@ -48,6 +48,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
         private readonly Dictionary<int, UpsDeviceInformation> _lastReadings = new Dictionary<int, UpsDeviceInformation>();
         private UpsHidProcessor _hidProcessor;
         private int _polling;
+        private bool? _masterAnswering;
         private bool _multipleUpses;
         private int _logIndex;
         private int _dataLogTypeSelectedIndex;
@@ -79,7 +80,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
 
         public UpsData MultipleUpsData2 { get; } = new UpsData { UpsIndex = 2 };
 
-        /// <summary>True while two SNMP UPSes are shown.</summary>
+        /// <summary>True while two UPSes are shown.</summary>
         public bool MultipleUpses
         {
             get => _multipleUpses;
@@ -117,6 +118,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
             RaisePropertyChanged(nameof(UnableToCommunicateMessage));
             RaiseUpsSettingsFlags();
             _lastReadings.Clear();
+            _masterAnswering = null;
             _pollTimer.Change(0, PollIntervalMilliseconds);
         }
 
@@ -182,7 +184,18 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
                 case Mode.Snmp:
                     return _snmpProcessor.GetUpsInformation(Settings.ServerConnection);
                 case Mode.MasterFenlaRa:
-                    return ReadMasterUpses();
+                    try
+                    {
+                        var upses = ReadMasterUpses();
+                        MasterAnswers(true);
+                        return upses;
+                    }
+                    catch (Exception error) when (error is WebException || error is UriFormatException)
+                    {
+                        // A master that does not answer, or an unfinished name, is noted once.
+                        MasterAnswers(false);
+                        return new List<UpsDeviceInformation>();
+                    }
                 default:
                     return (_hidProcessor ?? (_hidProcessor = new UpsHidProcessor())).GetUpsInformation();
             }
@@ -202,9 +215,21 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
             }
         }
 
+        /// <summary>
+        /// A master that stops or starts answering raises a notification and an event log line,
+        /// as a UPS does in Notify.
+        /// </summary>
+        private void MasterAnswers(bool answering)
+        {
+            var last = _masterAnswering;
+            _masterAnswering = answering;
+            if (last.HasValue && last != answering)
+                Notify(answering ? "CommunicationRestored" : "CommunicationLost", !answering, LocalizerHelper.GetLocalizedString("SettingsUpsSettings.antiAliasingLabel12.Text"));
+        }
+
         private void ShowUpses(Mode mode, List<UpsDeviceInformation> upses)
         {
-            MultipleUpses = mode == Mode.Snmp && upses.Count > 1;
+            MultipleUpses = upses.Count > 1;
             if (upses.Count == 0)
             {
                 SingleUpsData.UnableToCommunicate = true;
