@@ -51,8 +51,10 @@ namespace FenlaRa.Tests
             {
                 using (var vm = new MainViewModel())
                 {
-                    vm.SetCurrentMode(MainViewModel.Mode.MasterFenlaRa);
+                    // The name first: the poll that the mode change starts would take an empty name
+                    // for a silent master.
                     vm.MasterServerHostName = $"127.0.0.1:{port}";
+                    vm.SetCurrentMode(MainViewModel.Mode.MasterFenlaRa);
 
                     Assert.True(vm.PingMasterFenlaRa());
                     MainViewModelTests.WaitFor(() => vm.SingleUpsData.ModelName == "GXT4-2000RT230");
@@ -63,6 +65,7 @@ namespace FenlaRa.Tests
                     master.Kill();
                     master.WaitForExit();
 
+                    Assert.False(vm.PingMasterFenlaRa());
                     MainViewModelTests.WaitFor(() => vm.SingleUpsData.UnableToCommunicate);
                     Assert.Contains("master", vm.UnableToCommunicateMessage);
                     // Another poll, still silent.

@@ -164,7 +164,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
                 }
 
                 if (mode == CurrentMode)
-                    RunOnUiThread(() => ShowUpses(mode, upses));
+                    RunOnUiThread(() => ShowUpses(upses));
             }
             catch (Exception error)
             {
@@ -227,7 +227,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
                 Notify(answering ? "CommunicationRestored" : "CommunicationLost", !answering, LocalizerHelper.GetLocalizedString("SettingsUpsSettings.antiAliasingLabel12.Text"));
         }
 
-        private void ShowUpses(Mode mode, List<UpsDeviceInformation> upses)
+        private void ShowUpses(List<UpsDeviceInformation> upses)
         {
             MultipleUpses = upses.Count > 1;
             if (upses.Count == 0)
