@@ -61,7 +61,7 @@ namespace FenlaRa.Tests
                     Assert.Equal("MASTER00001", vm.SingleUpsData.SerialNumber);
                     Assert.Equal("97%", vm.SingleUpsData.BatteryCharge);
 
-                    var stopped = DateTime.Now.AddSeconds(-1);
+                    var stopped = DateTime.Now;
                     master.Kill();
                     master.WaitForExit();
 
