@@ -141,8 +141,8 @@ namespace Lorlara.FenlaRa.SnmpProcessor
                 var upsId = 1;
 
                 var alarmsPresentObjectIndentifer = new ObjectIdentifier(_upsAlarmsPresent);
-                // These three counters are shared by every UPS in the loop and never reset, so a
-                // unit that omits one of these OIDs inherits the previous unit's value.
+                // These three counters are reset for each UPS in the loop, so a unit that omits one
+                // of these OIDs counts zero rather than the previous unit's value.
                 uint presentAlarmCount = 0;
 
                 var inputLineCountObjectIdentifier = new ObjectIdentifier(_inputNumLines);
@@ -157,6 +157,7 @@ namespace Lorlara.FenlaRa.SnmpProcessor
                     .ToList()
                     .ForEach((upsConfigItem) =>
                         {
+                            presentAlarmCount = inputLineCount = outputLineCount = 0;
                             // Starts empty so that a failed Get leaves a zero count, which marks
                             // the unit as not communicating.
                             IList<Variable> upsDataResults = new List<Variable>();
@@ -299,16 +300,16 @@ namespace Lorlara.FenlaRa.SnmpProcessor
                         var modelNumber = string.Empty;
                         var serialNumber = string.Empty;
 
-                        // Reading stops at the first invalid result, so any values after it in the
-                        // reply stay empty.
+                        // An invalid result is skipped, so the values after it in the reply are
+                        // still read.
                         foreach (var upsDataResult in upsDataResults)
                         {
-                            // stop at the first result that carries no valid data
+                            // skip a result that carries no valid data
                             if (upsDataResult.Data.TypeCode == SnmpType.NoSuchObject ||
                                 upsDataResult.Data.TypeCode == SnmpType.NoSuchInstance ||
                                 upsDataResult.Data.TypeCode == SnmpType.Null)
                             {
-                                break;
+                                continue;
                             }
 
                             switch (upsDataResult.Id.ToString())

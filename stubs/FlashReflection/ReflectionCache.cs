@@ -55,15 +55,9 @@ namespace FlashReflection
 
         public Type PropertyType => _property.PropertyType;
 
-        /// <summary>
-        /// Sets the property, converting a value of another primitive type (an int for a short
-        /// property, say) to the property's type first.
-        /// </summary>
+        /// <summary>Sets the property; the value must already have the property's type.</summary>
         public void SetValue(object to, object value)
         {
-            var target = Nullable.GetUnderlyingType(PropertyType) ?? PropertyType;
-            if (value != null && !target.IsInstanceOfType(value) && value is IConvertible)
-                value = Convert.ChangeType(value, target);
             _property.SetValue(to, value);
         }
     }

@@ -45,6 +45,16 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void AnAutoSizedCheckBoxWithNoMaximumIsAsWideAsBoxAndText()
+        {
+            UiThread.Run(() =>
+            {
+                var box = new UpsCheckBox { AutoSize = true, Text = "Enable Scripted Shutdown" };
+                Assert.True(box.GetPreferredSize(Size.Empty).Width >= TextRenderer.MeasureText(box.Text, box.Font).Width + 28);
+            });
+        }
+
+        [Fact]
         public void NumericUpDownClampsAndSteps()
         {
             UiThread.Run(() =>

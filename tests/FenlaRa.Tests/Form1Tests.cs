@@ -23,7 +23,8 @@ namespace FenlaRa.Tests
                 TestData.Reset();
                 StandInDeviceList.Install();
                 var form = new Form1();
-                new ViewModelLocator().Main.MainControl = form;
+                var vm = new ViewModelLocator().Main;
+                vm.MainControl = form;
                 form.Show();
                 Application.DoEvents();
                 bool Shown(string page) => form.Controls.Find(page, true).Single().Visible;
@@ -40,17 +41,31 @@ namespace FenlaRa.Tests
                     Application.DoEvents();
                     Assert.True(Shown(page), page);
                     Assert.True(button.IsSelected);
+                    if (page == "scheduledShutdown1")
+                        Assert.Equal(vm.ShowAmPm, Shown("lnkDay0AmPm"));
                 }
 
                 var settings = buttons.Single(b => b.TabIcon == TabIcons.Settings);
                 settings.DropDownContextMenu.Items[0].PerformClick();
                 Application.DoEvents();
                 Assert.True(Shown("settingsShutdownConditions1"));
+                vm.ShutdownIfAllUpsLosesPower = false;
+                vm.ShutdownIfAllUpsLosesPower = true;
+                Assert.True(vm.ShutdownIfAllUpsLosesPower);
+                Assert.True(((RadioButton)form.Controls.Find("radioAllUpsLosesPower", true).Single()).Checked);
                 settings.DropDownContextMenu.Items[1].PerformClick();
                 Application.DoEvents();
                 Assert.True(Shown("settingsUpsSettings1"));
                 Assert.False(Shown("home1"));
                 Assert.True(settings.IsSelected);
+
+                // A mode chosen on its radio, or set in the view model, is the one kept and shown.
+                ((RadioButton)form.Controls.Find("radioSnmp", true).Single()).PerformClick();
+                Assert.True(vm.GetDataFromSnmp);
+                Assert.True(Shown("pnlSnmp"));
+                vm.SetCurrentMode(MainViewModel.Mode.Usb);
+                Assert.True(vm.GetDataFromUsb);
+                Assert.True(Shown("pnlUsb") && !Shown("pnlSnmp"));
 
                 using (var dialog = new SnmpDiscoveryForm())
                 {
@@ -69,6 +84,10 @@ namespace FenlaRa.Tests
                     Assert.Equal("127.0.0.1", grid.Rows[0].Cells["columnIpAddress"].Value);
                     Assert.Equal("2000B22222", grid.Rows[1].Cells["columnSerialNumber"].Value);
                 }
+
+                // Home moved so far left that no title fits: the titles stop at one point.
+                ((Control)Field(form, "navigationButtonHome")).Left = 30;
+                Assert.Equal(1, ((BasePage)form.Controls.Find("about1", true).Single()).PageLabel.Font.Size);
 
                 form.Close();
                 Assert.False(form.IsDisposed);

@@ -30,15 +30,16 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
             }
 
             // The title must end at least 10 pixels left of the button's new X. With NewX at 300,
-            // a Right of 291 shrinks the font and 290 leaves it as is.
-            if (PageLabel.Right > (message.NewX - 10))
+            // a Right of 291 shrinks the font and 290 leaves it as is. A 1-point font is not
+            // shrunk further, since a font needs a size above zero.
+            if (PageLabel.Right > (message.NewX - 10) && PageLabel.Font.Size > 1)
             {
                 PageLabel.Font = new Font(
                     family: PageLabel.Font.FontFamily,
                     emSize: PageLabel.Font.Size - 1,
                     style: PageLabel.Font.Style);
                 // Re-check against the same message, shrinking one point per pass until the title
-                // fits.
+                // fits or the font is down to one point.
                 HandleHomeButtonLocationChangedMessage(message);
             }
         }

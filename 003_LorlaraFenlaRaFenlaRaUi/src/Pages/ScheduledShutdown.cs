@@ -170,8 +170,8 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
 
         private void ViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            // Until Load has finished, changes to ShowAmPm do not touch the AM/PM links, so their
-            // visibility stays as the designer resources set it.
+            // Until Load has finished, changes to ShowAmPm do not touch the AM/PM links; Load
+            // then sets their visibility once.
             if (loaded)
             {
                 // A null, empty or whitespace property name follows the INotifyPropertyChanged
@@ -220,7 +220,9 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
             chkDay6Weekly.Left = center - chkDay6Weekly.Width / 2;
 
             // This is set last, so property-change handling starts only after layout is final.
+            // The AM/PM links then take the view model's ShowAmPm.
             loaded = true;
+            ViewModel_PropertyChanged(this, new PropertyChangedEventArgs(string.Empty));
         }
 
 

@@ -158,12 +158,12 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
             {
                 this.RunOnUiThread(() =>
                 {
-                    // A battery-time selection that is no longer allowed moves to the capacity
-                    // condition before the controls are disabled. This keeps a disabled option
-                    // from staying selected.
+                    // A battery-time selection that is no longer allowed, on the radio or in the
+                    // view model, moves to the capacity condition before the controls are
+                    // disabled. This keeps a disabled option from staying selected.
                     if (false == vm.AllowUserToSelectBatteryTimeRemainingShutdown)
                     { 
-                        if(radioBatteryTimeLessThanXMinutes.Checked)
+                        if(radioBatteryTimeLessThanXMinutes.Checked || vm.BatteryTimeRemainingChecked)
                             radioBatteryCapacityLessThanXPercent.Checked = true;
                     }
 
@@ -225,21 +225,23 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
         /// </summary>
         private void pbOpenScriptedShutdownFile_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dialog = new OpenFileDialog { Multiselect = false, CheckFileExists = true, CheckPathExists = true };
-            if (dialog.ShowDialog(this) == DialogResult.OK)
+            using (OpenFileDialog dialog = new OpenFileDialog { Multiselect = false, CheckFileExists = true, CheckPathExists = true })
             {
-                vm.ScriptedShutdownFilePath = dialog.FileName;
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    vm.ScriptedShutdownFilePath = dialog.FileName;
+                }
             }
         }
 
         private void radioAllUpsLosesPower_CheckedChanged(object sender, EventArgs e)
         {
-            vm.ShutdownIfAllUpsLosesPower = true;
+            vm.ShutdownIfAllUpsLosesPower = radioAllUpsLosesPower.Checked;
         }
 
         private void radioAnyUpsLosesPower_CheckedChanged(object sender, EventArgs e)
         {
-            vm.ShutdownIfAllUpsLosesPower = false;
+            vm.ShutdownIfAllUpsLosesPower = !radioAnyUpsLosesPower.Checked;
         }
 
 

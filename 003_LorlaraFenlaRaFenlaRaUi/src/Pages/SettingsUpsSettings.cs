@@ -185,32 +185,38 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
 
         /// <summary>
         /// CheckedChanged is raised for the radio losing the check as well as for the one gaining
-        /// it, so panel visibility follows Checked both ways.
+        /// it, so panel visibility follows Checked both ways, while only the radio gaining it sets
+        /// the mode.
         /// </summary>
         private void radioUsb_CheckedChanged(object sender, EventArgs e)
         {
             pnlUsb.Visible = radioUsb.Checked;
-            vm.SetCurrentMode(MainViewModel.Mode.Usb);
+            if (radioUsb.Checked)
+                vm.SetCurrentMode(MainViewModel.Mode.Usb);
         }
 
         private void radioClient_CheckedChanged(object sender, EventArgs e)
         {
             pnlClient.Visible = radioClient.Checked;
-            vm.SetCurrentMode(MainViewModel.Mode.MasterFenlaRa);
+            if (radioClient.Checked)
+                vm.SetCurrentMode(MainViewModel.Mode.MasterFenlaRa);
         }
 
         private void radioSnmp_CheckedChanged(object sender, EventArgs e)
         {
             pnlSnmp.Visible = radioSnmp.Checked;
-            vm.SetCurrentMode(MainViewModel.Mode.Snmp);
+            if (radioSnmp.Checked)
+                vm.SetCurrentMode(MainViewModel.Mode.Snmp);
         }
 
         private void btnDiscoverUps_Click(object sender, EventArgs e)
         {
-            SnmpDiscoveryForm form = new SnmpDiscoveryForm();
             // Shown modally with this page as owner, so the handler waits here until the discovery
-            // form closes.
-            form.ShowDialog(this);
+            // form closes; it is then disposed, as closing a modal form does not dispose it.
+            using (SnmpDiscoveryForm form = new SnmpDiscoveryForm())
+            {
+                form.ShowDialog(this);
+            }
         }
 
         /// <summary>

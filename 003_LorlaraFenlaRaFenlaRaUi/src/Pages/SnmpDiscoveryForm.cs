@@ -223,6 +223,11 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
             {
                 components.Dispose();
             }
+            // The view model outlives the dialog, so the dialog stops listening to it here.
+            if (disposing)
+            {
+                vm.PropertyChanged -= Vm_PropertyChanged;
+            }
             base.Dispose(disposing);
         }
 

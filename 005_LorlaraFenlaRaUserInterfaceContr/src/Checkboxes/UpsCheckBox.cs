@@ -108,12 +108,13 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
                 new Size(10000, 100));
 
             // With no maximum width, or when the text fits within it, the size is a single line 25
-            // pixels high and at least 50 wide.
+            // pixels high and at least 50 wide: as wide as box and text with no maximum, else the
+            // maximum width.
             if (textSize.Width < this.MaximumSize.Width - checkboxTextLeftMargin - checkboxHeight ||
                 this.MaximumSize.Width == 0)
             {
                 return new Size(
-                    Math.Max(50, this.MaximumSize.Width),
+                    Math.Max(50, this.MaximumSize.Width == 0 ? textSize.Width + checkboxHeight + (int)checkboxTextLeftMargin : this.MaximumSize.Width),
                     25
                 );
             }
