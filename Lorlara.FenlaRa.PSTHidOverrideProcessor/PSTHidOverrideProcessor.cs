@@ -9,7 +9,7 @@ using Lorlara.FenlaRa.Contracts.Interfaces;
 namespace Lorlara.FenlaRa.PSTHidOverrideProcessor
 {
     [Export(typeof(IUpsHidProcessor))]
-    public class PSTidOverrideProcessor : IUpsHidProcessor
+    public class PSTHidOverrideProcessor : IUpsHidProcessor
     {
         public void RefineUpsInformation(UpsDeviceInformation information, HidDevice device)
         {
@@ -17,7 +17,6 @@ namespace Lorlara.FenlaRa.PSTHidOverrideProcessor
                 return;
             if (information.Status.IsUpsOn == true)
                 return;
-            GetOutputVoltage(device);
 
             double voltage = GetOutputVoltage(device);
 
@@ -40,8 +39,7 @@ namespace Lorlara.FenlaRa.PSTHidOverrideProcessor
                 // carries the report number.
                 short rawValue = BitConverter.ToInt16(report, 1); //convert Value.
                 // The raw value is in tenths of a volt, so a raw 1200 gives 120.0 V.
-                double voltageValue = rawValue * 0.1;
-                return voltageValue;
+                return rawValue * 0.1;
             }
         }
 
