@@ -4,7 +4,6 @@ using HidSharp;
 using Lorlara.FenlaRa.CommonLib.Extensions;
 using Lorlara.FenlaRa.Contracts.Data;
 using Lorlara.FenlaRa.HidProcessor.Processor;
-using BitExtensions = Lorlara.FenlaRa.CommonLib.Extensions.BitExtensions;
 
 namespace Lorlara.FenlaRa.GXTHidProcessor.Models
 {
@@ -17,8 +16,7 @@ namespace Lorlara.FenlaRa.GXTHidProcessor.Models
         public static void RefineUpsInformation(UpsDeviceInformation information, HidDevice device)
         {
             var maxInputBufferSize = device.GetMaxFeatureReportLength();
-            var stream = device.Open();
-            using (stream)
+            using (var stream = device.Open())
             {
                 // Get status
                 GetStatusReport8(stream, maxInputBufferSize, information.Status);
@@ -54,7 +52,7 @@ namespace Lorlara.FenlaRa.GXTHidProcessor.Models
             // Bits 5 to 7 of byte 2 form a three-bit source code, with bit 5 as the lowest bit;
             // only codes 1, 2 and 6 are mapped, and all others give Unknown.
             switch (BitExtensions.BitArrayToU64(
-                new BitArray(3) {[0] = (buffer[2]).GetBitBool(5), [1] = (buffer[2]).GetBitBool(6), [2] = (buffer[2]).GetBitBool(7)}))
+                new BitArray(3) {[0] = buffer[2].GetBitBool(5), [1] = buffer[2].GetBitBool(6), [2] = buffer[2].GetBitBool(7)}))
             {
                 case 1:
                     status.OutputSource = UpsStatus.OutputSourceTypes.Standby;
@@ -127,8 +125,7 @@ namespace Lorlara.FenlaRa.GXTHidProcessor.Models
         public static void RefineUpsInformation(UpsDeviceInformation information, HidDevice device)
         {
             var maxInputBufferSize = device.GetMaxFeatureReportLength();
-            var stream = device.Open();
-            using (stream)
+            using (var stream = device.Open())
             {
                 // Get status
                 GetGxtInputVoltage(stream, maxInputBufferSize, information.Status);
@@ -199,9 +196,9 @@ namespace Lorlara.FenlaRa.GXTHidProcessor.Models
             status.IsUpsOn = true;            
             // Bits 3 and 2 of byte 1 are combined into a source code; 0 means Off, and 1 or 3 mean
             // Normal.
-            var temp = BitExtensions.CombineBits(upsStatus.GetBitByte(3), upsStatus.GetBitByte(2));
+            var sourceCode = BitExtensions.CombineBits(upsStatus.GetBitByte(3), upsStatus.GetBitByte(2));
 
-            switch (temp)
+            switch (sourceCode)
             {
                 case 0:
                     status.OutputSource = UpsStatus.OutputSourceTypes.Off;
@@ -214,16 +211,10 @@ namespace Lorlara.FenlaRa.GXTHidProcessor.Models
                 default:
                     // For codes outside 0, 1 and 3, the result is Standby when bit 4 of byte 1 is
                     // set and Unknown otherwise.
-                    switch (1)
-                    {
-                        case var v when (buffer[1].GetBitByte(4)) == 1:
-                            status.OutputSource = UpsStatus.OutputSourceTypes.Standby;
-                            break;
-                        default:
-                            status.OutputSource = UpsStatus.OutputSourceTypes.Unknown;
-                            break;
-                    }
-
+                    if (buffer[1].GetBitByte(4) == 1)
+                        status.OutputSource = UpsStatus.OutputSourceTypes.Standby;
+                    else
+                        status.OutputSource = UpsStatus.OutputSourceTypes.Unknown;
                     break;
             }
         }
