@@ -93,7 +93,7 @@ namespace Lorlara.FenlaRa.FenlaRaUi {
                 nb.Selected += this.NavigationButtonSelected;
             });
             this.navigationButtonHome.IsSelected = true;
-            Messenger.Default.Register<UpsNotificationMessage>(this, new Action<UpsNotificationMessage>(this.OnUpsNotificationMessage), false);
+            Messenger.Default.Register<UpsNotificationMessage>(this, this.OnUpsNotificationMessage, false);
 
             this.navigationButtonHome.TextName = LocalizerHelper.GetLocalizedString("Resources.Navigation.Home");
             this.navigationButtonNotificationSettings.TextName = LocalizerHelper.GetLocalizedString("Resources.Navigation.Notification");
@@ -224,8 +224,8 @@ namespace Lorlara.FenlaRa.FenlaRaUi {
         }
 
         private void UpdateAllControlFonts(Control.ControlCollection controls) {
-            var DefaultFont = GetFontFamily("Calibre Regular");
-            if (DefaultFont == null) {
+            var defaultFamily = GetFontFamily("Calibre Regular");
+            if (defaultFamily == null) {
                 MessageBox.Show("Unable to find fonts", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
@@ -239,7 +239,7 @@ namespace Lorlara.FenlaRa.FenlaRaUi {
                 // be scaled and would be scaled a second time. OriginalFontName is the name the
                 // designer asked for, so a private family is still found when GDI+ substituted
                 // another family for it.
-                control.Font = new Font(GetFontFamily(control.Font.OriginalFontName ?? control.Font.Name) ?? DefaultFont, control.Font.Size * fontScalingFactor, control.Font.Style);
+                control.Font = new Font(GetFontFamily(control.Font.OriginalFontName ?? control.Font.Name) ?? defaultFamily, control.Font.Size * fontScalingFactor, control.Font.Style);
             }
         }
 
@@ -322,13 +322,13 @@ namespace Lorlara.FenlaRa.FenlaRaUi {
             }
             // The message can arrive on a worker thread, so the balloon is shown on the UI thread.
             // The level is mapped before that, and unknown levels get no icon.
-            this.RunOnUiThread((Action)delegate {
+            this.RunOnUiThread(delegate {
                 this.notifyIcon1.ShowBalloonTip(2000, message.MessageNotification.Title, message.MessageNotification.Message, icon);
             });
         }
 
         private void NavigationButtonSelected(object sender, NotificationButtonSelectedEvent e) {
-            this.RunOnUiThread((Action)delegate {
+            this.RunOnUiThread(delegate {
                 this.navigationButtons.ForEach(delegate (NavigationButton nb) {
                     if (nb.TabIcon == TabIcons.Settings) {
                         // Settings has no page of its own. It stays highlighted while either of
@@ -349,8 +349,7 @@ namespace Lorlara.FenlaRa.FenlaRaUi {
                 this.settingsUpsSettings1.Visible = false;
                 this.about1.Visible = false;
                 this.scheduledShutdown1.Visible = false;
-                TabIcons selectedTabIcon = e.SelectedTabIcon;
-                switch (selectedTabIcon) {
+                switch (e.SelectedTabIcon) {
                     case TabIcons.Home:
                         MainViewModel vm = new ViewModelLocator().Main;
                         // MultipleUpses is read again here, because MainOnPropertyChanged only
