@@ -51,28 +51,28 @@ namespace Lextm.SharpSnmpLib.Messaging
 
         private static byte[] Encode(VersionCode version, OctetString community, int requestId, IEnumerable<Variable> variables)
         {
-            var bindings = variables.Select(v => Tlv(SequenceTag, Concat(Tlv(0x06, EncodeOid(v.Id)), Tlv(0x05, new byte[0]))));
+            var bindings = variables.Select(v => Tlv(SequenceTag, Concat(Tlv((byte)SnmpType.ObjectIdentifier, EncodeOid(v.Id)), Tlv((byte)SnmpType.Null, new byte[0]))));
             var pdu = Tlv(GetRequestTag, Concat(EncodeInteger(requestId), EncodeInteger(0), EncodeInteger(0), Tlv(SequenceTag, Concat(bindings.ToArray()))));
-            return Tlv(SequenceTag, Concat(EncodeInteger((int)version), Tlv(0x04, community.GetRaw()), pdu));
+            return Tlv(SequenceTag, Concat(EncodeInteger((int)version), Tlv((byte)SnmpType.OctetString, community.GetRaw()), pdu));
         }
 
         private static IList<Variable> Decode(byte[] message, out int requestId, out int errorStatus)
         {
             var reader = new BerReader(message);
             var body = new BerReader(reader.Read(SequenceTag));
-            body.Read(0x02);
-            body.Read(0x04);
+            body.Read((byte)SnmpType.Integer32);
+            body.Read((byte)SnmpType.OctetString);
             var pdu = new BerReader(body.Read(ResponseTag));
-            requestId = (int)DecodeInteger(pdu.Read(0x02));
-            errorStatus = (int)DecodeInteger(pdu.Read(0x02));
-            pdu.Read(0x02);
+            requestId = (int)DecodeInteger(pdu.Read((byte)SnmpType.Integer32));
+            errorStatus = (int)DecodeInteger(pdu.Read((byte)SnmpType.Integer32));
+            pdu.Read((byte)SnmpType.Integer32);
 
             var result = new List<Variable>();
             var bindings = new BerReader(pdu.Read(SequenceTag));
             while (!bindings.AtEnd)
             {
                 var binding = new BerReader(bindings.Read(SequenceTag));
-                var id = new ObjectIdentifier(DecodeOid(binding.Read(0x06)));
+                var id = new ObjectIdentifier(DecodeOid(binding.Read((byte)SnmpType.ObjectIdentifier)));
                 var content = binding.Read(out var tag);
                 result.Add(new Variable(id, DecodeData(tag, content)));
             }
@@ -82,18 +82,18 @@ namespace Lextm.SharpSnmpLib.Messaging
 
         private static ISnmpData DecodeData(byte tag, byte[] content)
         {
-            switch (tag)
+            switch ((SnmpType)tag)
             {
-                case 0x02: return new Integer32((int)DecodeInteger(content));
-                case 0x04: return new OctetString(content);
-                case 0x06: return new ObjectIdentifier(DecodeOid(content));
-                case 0x41: return new Counter32((uint)DecodeUnsigned(content));
-                case 0x42: return new Gauge32((uint)DecodeUnsigned(content));
-                case 0x46: return new Counter64(DecodeUnsigned(content));
-                case 0x05:
-                case 0x80:
-                case 0x81:
-                case 0x82:
+                case SnmpType.Integer32: return new Integer32((int)DecodeInteger(content));
+                case SnmpType.OctetString: return new OctetString(content);
+                case SnmpType.ObjectIdentifier: return new ObjectIdentifier(DecodeOid(content));
+                case SnmpType.Counter32: return new Counter32((uint)DecodeUnsigned(content));
+                case SnmpType.Gauge32: return new Gauge32((uint)DecodeUnsigned(content));
+                case SnmpType.Counter64: return new Counter64(DecodeUnsigned(content));
+                case SnmpType.Null:
+                case SnmpType.NoSuchObject:
+                case SnmpType.NoSuchInstance:
+                case SnmpType.EndOfMibView:
                     return new Marker((SnmpType)tag);
                 default:
                     throw new SnmpException($"SNMP type 0x{tag:X2} is not supported");
@@ -123,7 +123,7 @@ namespace Lextm.SharpSnmpLib.Messaging
             // Drop redundant leading bytes while the sign bit of the next byte stays the same.
             while (bytes.Count > 1 && ((bytes[0] == 0x00 && (bytes[1] & 0x80) == 0) || (bytes[0] == 0xFF && (bytes[1] & 0x80) != 0)))
                 bytes.RemoveAt(0);
-            return Tlv(0x02, bytes.ToArray());
+            return Tlv((byte)SnmpType.Integer32, bytes.ToArray());
         }
 
         private static long DecodeInteger(byte[] content)

@@ -104,7 +104,7 @@ namespace Lorlara.FenlaRa.SnmpProcessor
                 // Null marker gives false.
                 return upsDataResults.Count != 0 && upsDataResults[0].Data.TypeCode != SnmpType.NoSuchObject &&
                        upsDataResults[0].Data.TypeCode != SnmpType.NoSuchInstance &&
-                       !(upsDataResults[0].Data.TypeCode == SnmpType.Null);
+                       upsDataResults[0].Data.TypeCode != SnmpType.Null;
             }
             catch (Exception error)
             {
@@ -140,7 +140,7 @@ namespace Lorlara.FenlaRa.SnmpProcessor
                 // with a host name, including ones that fail to answer or are left out.
                 var upsId = 1;
 
-                var alarmsPresentObjectIndentifer = new ObjectIdentifier(_upsAlarmsPresent);
+                var alarmsPresentObjectIdentifier = new ObjectIdentifier(_upsAlarmsPresent);
                 // These three counters are reset for each UPS in the loop, so a unit that omits one
                 // of these OIDs counts zero rather than the previous unit's value.
                 uint presentAlarmCount = 0;
@@ -217,7 +217,7 @@ namespace Lorlara.FenlaRa.SnmpProcessor
                                     default:
 
                                         // we need to intercept these two first because they determine subsequent data retrieval
-                                        if (upsDataResult.Id == alarmsPresentObjectIndentifer)
+                                        if (upsDataResult.Id == alarmsPresentObjectIdentifier)
                                         {
                                             // The alarm and line counts steer the follow-up
                                             // queries and are not stored on the device object, so
@@ -388,10 +388,10 @@ namespace Lorlara.FenlaRa.SnmpProcessor
                 // .2 and .3.
                 for (var i = 0; i < inputLineCount; i++)
                 {
-                    var inputVoltageObjectIndentifer =
+                    var inputVoltageObjectIdentifier =
                         new ObjectIdentifier(string.Format(@".1.3.6.1.2.1.33.1.3.3.1.3.{0}", i + 1));
-                    inputVoltageObjectsList.Add(inputVoltageObjectIndentifer);
-                    allVariables.Add(new Variable(inputVoltageObjectIndentifer));
+                    inputVoltageObjectsList.Add(inputVoltageObjectIdentifier);
+                    allVariables.Add(new Variable(inputVoltageObjectIdentifier));
                 }
             }
 
@@ -399,10 +399,10 @@ namespace Lorlara.FenlaRa.SnmpProcessor
             {
                 for (var i = 0; i < outputLineCount; i++)
                 {
-                    var outputVoltageObjectIndentifer =
+                    var outputVoltageObjectIdentifier =
                         new ObjectIdentifier(string.Format(@".1.3.6.1.2.1.33.1.4.4.1.2.{0}", i + 1));
-                    outputVoltageObjectsList.Add(outputVoltageObjectIndentifer);
-                    allVariables.Add(new Variable(outputVoltageObjectIndentifer));
+                    outputVoltageObjectsList.Add(outputVoltageObjectIdentifier);
+                    allVariables.Add(new Variable(outputVoltageObjectIdentifier));
                 }
             }
 
@@ -429,12 +429,12 @@ namespace Lorlara.FenlaRa.SnmpProcessor
                         {
                             // The raw unsigned value is stored as a double with no scaling
                             // applied.
-                            upsDevice.Status.InputVoltages.Voltages.Add((double)upsDataResult.Data.GetValue<uint>());
+                            upsDevice.Status.InputVoltages.Voltages.Add(upsDataResult.Data.GetValue<uint>());
                         }
 
                         if (outputVoltageObjectsList.Any(i => i == upsDataResult.Id))
                         {
-                            upsDevice.Status.OutputVoltages.Voltages.Add((double)upsDataResult.Data.GetValue<uint>());
+                            upsDevice.Status.OutputVoltages.Voltages.Add(upsDataResult.Data.GetValue<uint>());
                         }
 
                         break;
@@ -543,7 +543,7 @@ namespace Lorlara.FenlaRa.SnmpProcessor
 
                     BuildOidPropertyCollection(reflectionType, upsOidProperties);
 
-                    _upsStatusPropertyLookup = upsOidProperties.ToLookup(oid => oid.Oid, oid1 => oid1);
+                    _upsStatusPropertyLookup = upsOidProperties.ToLookup(oid => oid.Oid);
                 }
 
                 return _upsStatusPropertyLookup;
@@ -568,7 +568,7 @@ namespace Lorlara.FenlaRa.SnmpProcessor
 
                     BuildOidPropertyCollection(reflectionType, upsOidProperties);
 
-                    _upsDevicePropertyLookup = upsOidProperties.ToLookup(oid => oid.Oid, oid1 => oid1);
+                    _upsDevicePropertyLookup = upsOidProperties.ToLookup(oid => oid.Oid);
                 }
 
                 return _upsDevicePropertyLookup;
