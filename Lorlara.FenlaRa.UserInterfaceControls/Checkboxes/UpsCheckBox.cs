@@ -26,14 +26,14 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
         {
             if (System.ComponentModel.LicenseManager.UsageMode != System.ComponentModel.LicenseUsageMode.Designtime && !this.DesignMode)
             {
-                onPaintRuntime(e);
+                OnPaintRuntime(e);
                 return;
             }
 
             base.OnPaint(e);
         }
 
-        private void onPaintRuntime(PaintEventArgs e)
+        private void OnPaintRuntime(PaintEventArgs e)
         {
             base.OnPaint(e);
             if (!e.Graphics.SafeClear(this.BackColor))
@@ -58,7 +58,7 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
                     new SolidBrush(LiteTheme.CheckBoxCheckMarkColor),
                         new PointF[] {
                             new PointF(1.1f, 9.9f),
-                            new PointF(6.6000004f, 9.9f),
+                            new PointF(6.6f, 9.9f),
                             new PointF(8.8f, 12.1f),
                             new PointF(15.4f, 4.84f),
                             new PointF(20.9f, 4.84f),
@@ -71,7 +71,7 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
                 // by 3, keeping the stroke inside the 22-pixel square.
                 e.Graphics.DrawRectangle(
                     new Pen(new SolidBrush(
-                        (Focused ? LiteTheme.CheckBoxSelectedColor : LiteTheme.CheckBoxNotSelectedColor)), borderWidth),
+                        Focused ? LiteTheme.CheckBoxSelectedColor : LiteTheme.CheckBoxNotSelectedColor), borderWidth),
                     new Rectangle(borderWidth / 2, borderWidth / 2,
                         checkboxHeight - borderWidth,
                         checkboxHeight - borderWidth)
@@ -80,7 +80,6 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
 
             // Text
             int fontHeight = this.Font.Height;
-            TextRenderer.MeasureText(this.Text, this.Font);
             // The text starts 28 pixels in (22 for the box plus a 6-pixel margin).
             RectangleF textPosition = new RectangleF(
                 checkboxHeight + checkboxTextLeftMargin, // X
@@ -123,9 +122,9 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
                 // Line count is text width divided by usable width plus one, so 500 pixels of text
                 // at a 228 maximum width gives 500/200+1 = 3.5 lines, and the height is 3.5 font
                 // heights.
-                float lineCount = (float)textSize.Width / (this.MaximumSize.Width - checkboxHeight - checkboxTextLeftMargin) + 1;
+                float lineCount = textSize.Width / (this.MaximumSize.Width - checkboxHeight - checkboxTextLeftMargin) + 1;
                 return new Size(
-                    (int)this.MaximumSize.Width,
+                    this.MaximumSize.Width,
                     (int)(lineCount * this.Font.Height)
                     );
             }

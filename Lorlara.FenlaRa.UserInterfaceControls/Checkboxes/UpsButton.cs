@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using PointF = System.Drawing.PointF;
 
 namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
 {
@@ -40,7 +39,7 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
         {
             if (LicenseManager.UsageMode != LicenseUsageMode.Designtime && !this.DesignMode)
             {
-                onPaintRuntime(e);
+                OnPaintRuntime(e);
 
                 return;
             }
@@ -48,7 +47,7 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
             base.OnPaint(e);
         }
 
-        private void onPaintRuntime(PaintEventArgs e)
+        private void OnPaintRuntime(PaintEventArgs e)
         {
             base.OnPaint(e);
             if (!e.Graphics.SafeClear(this.BackColor))
@@ -63,17 +62,17 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.Checkboxes
 
             if (!Enabled)
             {
-                // The fill leaves a one-pixel margin on the top and left edges, so at 100x30 it
-                // covers 99x29 starting at (1,1).
-                e.Graphics.FillRectangle(new SolidBrush(LiteTheme.ButtonDisabledColor), new Rectangle(1, 1, Width - 3 + 1, Height - 3 + 1));
+                // The fill leaves a one-pixel margin on every edge, so at 100x30 it covers 98x28
+                // starting at (1,1).
+                e.Graphics.FillRectangle(new SolidBrush(LiteTheme.ButtonDisabledColor), new Rectangle(1, 1, Width - 2, Height - 2));
             }
             else if (IsDefault)
             {
-                e.Graphics.FillRectangle(new SolidBrush((Hover || Focused) ? LiteTheme.ButtonDefaultHoverColor : LiteTheme.ButtonDefaultColor), new Rectangle(1, 1, Width - 3 + 1, Height - 3 + 1));
+                e.Graphics.FillRectangle(new SolidBrush((Hover || Focused) ? LiteTheme.ButtonDefaultHoverColor : LiteTheme.ButtonDefaultColor), new Rectangle(1, 1, Width - 2, Height - 2));
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush((Hover || Focused) ? LiteTheme.ButtonHoverColor : LiteTheme.ButtonColor), new Rectangle(1, 1, Width - 3 + 1, Height - 3 + 1));
+                e.Graphics.FillRectangle(new SolidBrush((Hover || Focused) ? LiteTheme.ButtonHoverColor : LiteTheme.ButtonColor), new Rectangle(1, 1, Width - 2, Height - 2));
             }
 
             SizeF size;

@@ -20,14 +20,14 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.ComboBoxes
         {
             if (System.ComponentModel.LicenseManager.UsageMode != System.ComponentModel.LicenseUsageMode.Designtime && !this.DesignMode)
             {
-                onPaintRuntime(e);
+                OnPaintRuntime(e);
                 return;
             }
 
             base.OnPaint(e);
         }
 
-        private void onPaintRuntime(PaintEventArgs e)
+        private void OnPaintRuntime(PaintEventArgs e)
         {
             base.OnPaint(e);
             // When the clear fails, nothing else is drawn for this paint pass.
@@ -55,17 +55,17 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.ComboBoxes
             
             // The glyph spans from half the height minus a sixth down to half plus a sixth, so for
             // a height of 30 it runs from y=10 to y=20.
-            float triangleHeight = this.Height / 2f - this.Height / 6f;
-            float triangleMiddle = this.Height / 2f + this.Height / 6f;
+            float triangleTop = this.Height / 2f - this.Height / 6f;
+            float triangleBottom = this.Height / 2f + this.Height / 6f;
             // With width 200 and height 30, the triangle's base runs from x=179 to x=194 and its
             // tip sits at x=186.5.
-            float right = this.Width - this.Height * .7f;
-            float left = this.Width - this.Height * .2f;
-            float center = (right + left) / 2;
+            float left = this.Width - this.Height * .7f;
+            float right = this.Width - this.Height * .2f;
+            float center = (left + right) / 2;
             PointF[] triangle = {
-                new PointF(right, triangleHeight),
-                new PointF(left, triangleHeight),
-                new PointF(center, triangleMiddle),
+                new PointF(left, triangleTop),
+                new PointF(right, triangleTop),
+                new PointF(center, triangleBottom),
             };
             e.Graphics.FillPolygon(
                 new SolidBrush(this.Focused ? LiteTheme.ComboBoxGlyphFocusedColor : LiteTheme.ComboBoxGlyphColor),
@@ -88,19 +88,17 @@ namespace Lorlara.FenlaRa.UserInterfaceControls.ComboBoxes
 
             if (e.Index >= 0)
             {
-                Graphics grap = e.Graphics;
-
                 // Selected items use the same fill as the focused closed box so both states look
                 // alike.
-                Brush b = (e.State & DrawItemState.Selected) == DrawItemState.Selected ?
+                Brush backgroundBrush = (e.State & DrawItemState.Selected) == DrawItemState.Selected ?
                     new SolidBrush(LiteTheme.ComboBoxFocusedColor) :
                     new SolidBrush(BackColor);
 
-                Brush t = new SolidBrush(e.ForeColor);
-                grap.FillRectangle(b, e.Bounds);
-                e.Graphics.DrawString(Items[e.Index].ToString(), e.Font, t, e.Bounds, StringFormat.GenericDefault);
-                b.Dispose();
-                t.Dispose();
+                Brush textBrush = new SolidBrush(e.ForeColor);
+                e.Graphics.FillRectangle(backgroundBrush, e.Bounds);
+                e.Graphics.DrawString(Items[e.Index].ToString(), e.Font, textBrush, e.Bounds, StringFormat.GenericDefault);
+                backgroundBrush.Dispose();
+                textBrush.Dispose();
             }
             e.DrawFocusRectangle();
 
