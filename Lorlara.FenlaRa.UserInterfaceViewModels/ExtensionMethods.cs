@@ -56,12 +56,12 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels
 				{
 					// Any one of internal failure, non-normal output source, low capacity or
 					// overload turns an on unit into Bad; a missing flag counts as false.
-					bool upsOn = !source.Status.IsInternalFailure.GetValueOrDefault()
+					bool noFault = !source.Status.IsInternalFailure.GetValueOrDefault()
 						&& source.Status.OutputSource == UpsStatus.OutputSourceTypes.Normal
 						&& !source.Status.BelowRemainingCapacityLimit.GetValueOrDefault()
 						&& !source.Status.IsOverload.GetValueOrDefault();
 
-					data.CurrentUpsStatus = upsOn ? UpsData.UpsStatuses.Good : UpsData.UpsStatuses.Bad;
+					data.CurrentUpsStatus = noFault ? UpsData.UpsStatuses.Good : UpsData.UpsStatuses.Bad;
 				}
 			}
 

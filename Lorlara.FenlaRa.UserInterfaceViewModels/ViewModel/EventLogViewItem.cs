@@ -46,7 +46,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
 		}
 		public string Message { get; set; }
 
-		public System.Drawing.Bitmap SeverityIcon
+		public Bitmap SeverityIcon
 		{
 			get
 			{
@@ -54,11 +54,11 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
 				switch( SeverityEnum )
 				{
 					case EventLogSeverity.Warn:
-						return global::Lorlara.FenlaRa.UserInterfaceViewModels.ImageResources.warning;
+						return ImageResources.warning;
 					case EventLogSeverity.Critical:
-						return global::Lorlara.FenlaRa.UserInterfaceViewModels.ImageResources.critical;
+						return ImageResources.critical;
 					default:
-						return global::Lorlara.FenlaRa.UserInterfaceViewModels.ImageResources.info;
+						return ImageResources.info;
 				}
 			}
 		}
