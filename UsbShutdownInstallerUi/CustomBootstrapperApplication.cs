@@ -103,7 +103,7 @@ namespace UsbShutdownInstallerUi
             {
                 // When the form constructor or SetBootstrapper throws, installerForm may be null,
                 // so setup ends with 1 instead of the window's result.
-                int? result = (int?)installerForm?.ActionResult;
+                int? result = installerForm?.ActionResult;
                 Engine.Quit(result ?? 1);
             }
         }
