@@ -21,7 +21,12 @@ namespace FenlaRa.Tests
                 if (dialogTitle != null)
                 {
                     var window = Xdotool($"search --sync --name \"^{dialogTitle}$\"").Split('\n')[0];
-                    Xdotool($"windowfocus --sync {window} key Return");
+                    // A dialog that is mapped but not yet taking keys loses the first press.
+                    for (var press = 0; press < 10 && !setup.HasExited; press++)
+                    {
+                        Xdotool($"windowfocus --sync {window} key Return");
+                        setup.WaitForExit(2000);
+                    }
                 }
 
                 Assert.True(setup.WaitForExit(30000), "setup did not quit");
