@@ -276,7 +276,7 @@ namespace Lorlara.FenlaRa.FenlaRaUi.Pages
             if (sender is DeleteableEmailAddress deleteableEmailAddress)
             {
                 // The rows are rebuilt only when the view model raises EmailAddresses.
-                this.vm.DeleteNotificatonEmailAddress(deleteableEmailAddress.EmailAddress);
+                this.vm.DeleteNotificationEmailAddress(deleteableEmailAddress.EmailAddress);
             }
         }
 

@@ -620,7 +620,7 @@ namespace Lorlara.FenlaRa.UserInterfaceViewModels.ViewModel
             RaisePropertyChanged(nameof(EmailAddresses));
         }
 
-        public void DeleteNotificatonEmailAddress(string emailAddress)
+        public void DeleteNotificationEmailAddress(string emailAddress)
         {
             if (EmailAddresses.Remove(emailAddress))
             {

@@ -236,7 +236,7 @@ namespace FenlaRa.Tests
                 Assert.NotEmpty(vm.NewEmailAddressError);
                 Assert.Equal(new[] { "ops@example.com" }, vm.EmailAddresses);
 
-                vm.DeleteNotificatonEmailAddress("ops@example.com");
+                vm.DeleteNotificationEmailAddress("ops@example.com");
                 Assert.Empty(vm.EmailAddresses);
             }
         }
